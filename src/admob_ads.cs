@@ -183,6 +183,12 @@ public class admob_ads : MonoBehaviour {
 
 		void OnGUI(){
 				if (onGuie) {
+						if(GUI.Button(new Rect(Screen.width*0.1f,Screen.height*0.45f,Screen.width*0.35f,Screen.height*0.1f), string.Empty, Exit_dialog_box.customStyles[0])){
+								Application.Quit();
+						}
+						if(GUI.Button(new Rect(Screen.width*0.55f,Screen.height*0.45f,Screen.width*0.35f,Screen.height*0.1f), string.Empty, Exit_dialog_box.customStyles[1])){
+								onGuie = false;
+						}
 				}
 		}
 }
