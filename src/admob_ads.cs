@@ -50,6 +50,10 @@ public class admob_ads : MonoBehaviour {
 		private void RequestInterstitial()
 		{
 				string adUnitId = admob_Intertial_key;
+				// Destroy the interstitial that this one replaces.
+				if (interstitial != null) {
+						interstitial.Destroy ();
+				}
 				// Create an interstitial.
 				interstitial = new InterstitialAd(adUnitId);
 				// Register for ad events.
@@ -156,6 +160,7 @@ public class admob_ads : MonoBehaviour {
 								interstitial.AdClosed += (object sender, EventArgs args) =>{
 										onGuie = true;
 								};
+								RequestInterstitial ();
 						
 								
 								onGuie = true;
@@ -172,6 +177,7 @@ public class admob_ads : MonoBehaviour {
 								interstitial.AdClosed += (object sender, EventArgs args) =>{
 										onGuie = true;
 								};						
+								RequestInterstitial ();
 								
 								onGuie = true;
 						} else {

@@ -115,10 +115,12 @@ public class AppTests {
 	public void GlobalAdsTriesOneInterstitial (string key, int shown){
 		Start (1).OfType<admob_ads> ().First ().admob_Intertial_key = key;
 		Frame ();
-		Global.ads = true;
-		Assert.Equal (shown, Frame ().Split ("HandleInterstitialOpened").Length - 1);
-		Assert.False (Global.ads);
-		Assert.True (admob_ads.onGuie);
+		for (int request = 0; request < 2; request++){
+			Global.ads = true;
+			Assert.Equal (shown, Frame ().Split ("HandleInterstitialOpened").Length - 1);
+			Assert.False (Global.ads);
+			Assert.True (admob_ads.onGuie);
+		}
 	}
 
 	[Fact]
