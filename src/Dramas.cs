@@ -108,12 +108,12 @@ public class Dramas : MonoBehaviour {
 
 	/// <summary>
 	/// Both statics must be set before scene 5 loads, because PlayerScene draws
-	/// Global.globalTexture and opens Global.PlayerSceneName as a URL.
+	/// Global.globalTexture and opens Global.PlayerSceneUrl.
 	/// </summary>
 	void sendData(Texture txt ,string data){
 
 		Global.globalTexture = txt;
-		Global.PlayerSceneName=data;
+		Global.PlayerSceneUrl=data;
 		Application.LoadLevel(5);
 	}
 

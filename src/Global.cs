@@ -6,6 +6,6 @@ using UnityEngine;
 public static class Global {
 
 	public static Texture globalTexture;
-	public static string PlayerSceneName;
+	public static string PlayerSceneUrl;
 	public static bool ads;
 }

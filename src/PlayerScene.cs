@@ -41,7 +41,7 @@ public class PlayerScene : MonoBehaviour {
 		}else if(isTrue){
 			if(GUI.Button(new Rect(Screen.width*0.4f,Screen.height*0.4f,Screen.width*0.2f,Screen.height*0.2f), string.Empty, buttonSkin.customStyles[1])){
 				
-				Application.OpenURL(Global.PlayerSceneName);
+				Application.OpenURL(Global.PlayerSceneUrl);
 
 			}
 		}

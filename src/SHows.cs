@@ -120,7 +120,7 @@ public class SHows : MonoBehaviour {
 	/// </summary>
 	void sendData(Texture txt ,string data){
 		
-		Global.PlayerSceneName = data;
+		Global.PlayerSceneUrl = data;
 		Global.globalTexture = txt;
 		
 		Application.LoadLevel(5);

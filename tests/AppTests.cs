@@ -48,7 +48,7 @@ public class AppTests {
 			&& drawn.rect.y <= y && y < drawn.rect.y + drawn.rect.height).style.name);
 		Assert.Equal (5, Engine.level);
 		Assert.Equal (poster, Global.globalTexture.name);
-		Assert.EndsWith (page, Global.PlayerSceneName);
+		Assert.EndsWith (page, Global.PlayerSceneUrl);
 	}
 
 	[Fact]
@@ -61,7 +61,7 @@ public class AppTests {
 		Assert.DoesNotContain ("Opening URL", Frame (tap: (540, 960)));
 		Assert.Contains (Engine.drawn, drawn => drawn.texture == Global.globalTexture && drawn.rect.width == 1080 && drawn.rect.height == 1920);
 		Assert.True (Drawn ("buttonSkin 0"));
-		Assert.Contains ("Opening URL " + Global.PlayerSceneName, Frame (tap: (540, 960)));
+		Assert.Contains ("Opening URL " + Global.PlayerSceneUrl, Frame (tap: (540, 960)));
 		Assert.True (Drawn ("buttonSkin 1"));
 	}
 
