@@ -110,10 +110,10 @@ public class Dramas : MonoBehaviour {
 	/// Both statics must be set before scene 5 loads, because PlayerScene draws
 	/// Global.globalTexture and opens Global.PlayerSceneUrl.
 	/// </summary>
-	void sendData(Texture txt ,string data){
+	void sendData(Texture poster ,string url){
 
-		Global.globalTexture = txt;
-		Global.PlayerSceneUrl=data;
+		Global.globalTexture = poster;
+		Global.PlayerSceneUrl=url;
 		Application.LoadLevel(5);
 	}
 

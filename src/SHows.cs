@@ -118,10 +118,10 @@ public class SHows : MonoBehaviour {
 	/// The order of these two assignments does not matter. Both must happen before scene 5 loads,
 	/// since PlayerScene reads them when it draws and when play is pressed.
 	/// </summary>
-	void sendData(Texture txt ,string data){
+	void sendData(Texture poster ,string url){
 		
-		Global.PlayerSceneUrl = data;
-		Global.globalTexture = txt;
+		Global.PlayerSceneUrl = url;
+		Global.globalTexture = poster;
 		
 		Application.LoadLevel(5);
 	}
