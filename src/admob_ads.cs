@@ -10,7 +10,7 @@ public enum TouchPosition { Top, Middle, Bottom,TopLeft,TopRight,MiddleLeft,Midd
 /// back key, and whenever Global.ads is set.
 /// </summary>
 public class admob_ads : MonoBehaviour {
-		public static bool onGuie;
+		public static bool showExitDialog;
 		public bool addCount;
 		
 		public string admob_banner_key;
@@ -152,20 +152,20 @@ public class admob_ads : MonoBehaviour {
 						addCount = false;
 				}
 				
-				// Every branch sets onGuie, whether or not an interstitial was ready.
+				// Every branch sets showExitDialog, whether or not an interstitial was ready.
 				if (Input.GetKeyDown (KeyCode.Escape))
 				{
 						if(interstitial.IsLoaded ()){
 								ShowInterstitial ();
 								interstitial.AdClosed += (object sender, EventArgs args) =>{
-										onGuie = true;
+										showExitDialog = true;
 								};
 								RequestInterstitial ();
 						
 								
-								onGuie = true;
+								showExitDialog = true;
 						}else{
-								onGuie = true;
+								showExitDialog = true;
 						}
 				}
 				
@@ -175,25 +175,25 @@ public class admob_ads : MonoBehaviour {
 						if (interstitial.IsLoaded ()) {
 								ShowInterstitial ();
 								interstitial.AdClosed += (object sender, EventArgs args) =>{
-										onGuie = true;
+										showExitDialog = true;
 								};						
 								RequestInterstitial ();
 								
-								onGuie = true;
+								showExitDialog = true;
 						} else {
-								onGuie = true;
+								showExitDialog = true;
 						}
 						Global.ads = false;
 				}
 		}
 
 		void OnGUI(){
-				if (onGuie) {
+				if (showExitDialog) {
 						if(GUI.Button(new Rect(Screen.width*0.1f,Screen.height*0.45f,Screen.width*0.35f,Screen.height*0.1f), string.Empty, Exit_dialog_box.customStyles[0])){
 								Application.Quit();
 						}
 						if(GUI.Button(new Rect(Screen.width*0.55f,Screen.height*0.45f,Screen.width*0.35f,Screen.height*0.1f), string.Empty, Exit_dialog_box.customStyles[1])){
-								onGuie = false;
+								showExitDialog = false;
 						}
 				}
 		}

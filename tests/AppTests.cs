@@ -18,7 +18,7 @@ public class AppTests {
 		Program.SetUp ();
 		Console.SetOut (output);
 		Global.ads = false;
-		admob_ads.onGuie = false;
+		admob_ads.showExitDialog = false;
 		Engine.quit = false;
 		Engine.Load (level);
 		return Engine.scene;
@@ -106,7 +106,7 @@ public class AppTests {
 		Start (1);
 		Frame ();
 		Assert.Contains ("HandleInterstitialOpened", Frame (KeyCode.Escape));
-		Assert.True (admob_ads.onGuie);
+		Assert.True (admob_ads.showExitDialog);
 	}
 
 	[Theory]
@@ -119,7 +119,7 @@ public class AppTests {
 			Global.ads = true;
 			Assert.Equal (shown, Frame ().Split ("HandleInterstitialOpened").Length - 1);
 			Assert.False (Global.ads);
-			Assert.True (admob_ads.onGuie);
+			Assert.True (admob_ads.showExitDialog);
 		}
 	}
 
@@ -131,7 +131,7 @@ public class AppTests {
 		Frame ();
 		Assert.True (Drawn ("Exit_dialog_box 0") && Drawn ("Exit_dialog_box 1"));
 		Frame (tap: (780, 900));
-		Assert.False (admob_ads.onGuie);
+		Assert.False (admob_ads.showExitDialog);
 		Assert.Equal (1, Engine.level);
 		Frame ();
 		Assert.False (Drawn ("Exit_dialog_box 0") || Drawn ("Exit_dialog_box 1"));
