@@ -34,9 +34,8 @@ public class admob_ads : MonoBehaviour {
 		}	
 		private void RequestBanner()
 		{
-				string adUnitId = admob_banner_key;
 				// Create a banner at the bottom of the screen.
-				bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+				bannerView = new BannerView(admob_banner_key, AdSize.Banner, AdPosition.Bottom);
 				// Register for ad events.
 				bannerView.AdLoaded += HandleAdLoaded;
 				bannerView.AdFailedToLoad += HandleAdFailedToLoad;
@@ -49,13 +48,12 @@ public class admob_ads : MonoBehaviour {
 		}
 		private void RequestInterstitial()
 		{
-				string adUnitId = admob_Intertial_key;
 				// Destroy the interstitial that this one replaces.
 				if (interstitial != null) {
 						interstitial.Destroy ();
 				}
 				// Create an interstitial.
-				interstitial = new InterstitialAd(adUnitId);
+				interstitial = new InterstitialAd(admob_Intertial_key);
 				// Register for ad events.
 				interstitial.AdLoaded += HandleInterstitialLoaded;
 				interstitial.AdFailedToLoad += HandleInterstitialFailedToLoad;
