@@ -59,7 +59,7 @@ public class AppTests {
 			Frame ();
 		}
 		Assert.DoesNotContain ("Opening URL", Frame (tap: (540, 960)));
-		Assert.Contains (Engine.drawn, drawn => drawn.texture == Global.globalTexture && drawn.rect.width == 1080 && drawn.rect.height == 1920);
+		Assert.Contains (Engine.drawn, drawn => drawn.texture == Global.globalTexture && drawn.rect.width == Screen.width && drawn.rect.height == Screen.height);
 		Assert.True (Drawn ("buttonSkin 0"));
 		Assert.Contains ("Opening URL " + Global.PlayerSceneUrl, Frame (tap: (540, 960)));
 		Assert.True (Drawn ("buttonSkin 1"));
